@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class EventAds : MonoBehaviour
+{
+    private void OnEnable()
+    {
+        GameEvents.OnGameEnded += GameEnded;
+        GameEvents.OnLevelWon += GameEnded;
+        GameEvents.OnGamePause += GamePaused;
+
+        // Keeps this object across scene loads, so these subscriptions stay live between levels.
+        DontDestroyOnLoad(gameObject);
+    }
+    private void OnDisable()
+    {
+        GameEvents.OnGameEnded -= GameEnded;
+        GameEvents.OnLevelWon -= GameEnded;
+        GameEvents.OnGamePause -= GamePaused;
+    }
+
+    void GameEnded()
+    {
+        print("Game Ended Ad");
+        GSSdk.Instance.ShowSequence(3);
+    }
+    void GamePaused(bool obj)
+    {
+        print("Game Paused Ad");
+        GSSdk.Instance.ShowSequence(2);
+
+        // Runs whatever the bool argument is.
+        Cursor.lockState = CursorLockMode.None;
+    }
+}
