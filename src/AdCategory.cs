@@ -1,0 +1,5 @@
+public enum AdCategory
+{
+    Interstitial,
+    Banner
+}

@@ -1,0 +1,5 @@
+public enum AdTriggerType
+{
+    OnEnable,
+    OnClick
+}

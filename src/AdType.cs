@@ -1,0 +1,7 @@
+public enum AdType
+{
+    ShowBanner,
+    HideBanner,
+    GamePaused,
+    GameEnded
+}
