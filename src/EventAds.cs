@@ -2,8 +2,13 @@ using UnityEngine;
 
 public class EventAds : MonoBehaviour
 {
+    static EventAds instance;
     private void OnEnable()
     {
+        if (instance != null && instance != this)
+            return;
+        instance = this;
+
         GameEvents.OnGameEnded += GameEnded;
         GameEvents.OnLevelWon += GameEnded;
         GameEvents.OnGamePause += GamePaused;

@@ -19,6 +19,7 @@ public class AdTests
         foreach (var message in new[] { "OnEnable", "OnDisable" })
         {
             ads.SendMessage(message);
+            new EventAds().SendMessage("OnEnable");
             GameEvents.OnGameEnded?.Invoke();
             GameEvents.OnLevelWon?.Invoke();
             GameEvents.OnGamePause?.Invoke(true);
