@@ -28,7 +28,7 @@ public class EventAds : MonoBehaviour
         print("Game Ended Ad");
         GSSdk.Instance.ShowSequence(3);
     }
-    void GamePaused(bool obj)
+    void GamePaused(bool paused)
     {
         print("Game Paused Ad");
         GSSdk.Instance.ShowSequence(2);
