@@ -2,6 +2,6 @@ new EventAds().SendMessage("OnEnable");
 new OnClickAd { adTriggerType = AdTriggerType.OnEnable, adCategory = AdCategory.Banner, adType = AdType.ShowBanner }.SendMessage("OnEnable");
 new OnClickAd { adTriggerType = AdTriggerType.OnClick, adType = AdType.GameEnded }.SendMessage("OnClick");
 
-GameEvents.OnGamePause?.Invoke(true);
-GameEvents.OnLevelWon?.Invoke();
-GameEvents.OnGameEnded?.Invoke();
+GameEvents.OnGamePause(true);
+GameEvents.OnLevelWon();
+GameEvents.OnGameEnded();

@@ -26,12 +26,12 @@ public class EventAds : MonoBehaviour
     void GameEnded()
     {
         print("Game Ended Ad");
-        GSSdk.Instance.ShowSequence(3);
+        GSSdk.Instance.ShowSequence((int)AdType.GameEnded);
     }
     void GamePaused(bool paused)
     {
         print("Game Paused Ad");
-        GSSdk.Instance.ShowSequence(2);
+        GSSdk.Instance.ShowSequence((int)AdType.GamePaused);
 
         // Runs whatever the bool argument is.
         Cursor.lockState = CursorLockMode.None;
